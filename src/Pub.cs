@@ -74,23 +74,26 @@ namespace YQreadmdb
         {//压缩数据库conStr1到conStr2
          //成功返回ture否则返回false
             bool result = true;
+            Object Jro = null;
             try
             {
                 // Late-bound COM through the JRO ProgID; any failure, including the ProgID not
                 // being registered, is caught below and returns false.
-                Object Jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+                Jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
                 Object[] tmpTwoObject;
                 Object[] Ts = new object[2];
                 Ts[0] = conStr1;
                 Ts[1] = conStr2;
                 tmpTwoObject = Ts;
                 Jro.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, Jro, tmpTwoObject);
-                // Skipped when CompactDatabase throws, so the COM object is then left unreleased.
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(Jro); Jro = null;
             }
             catch
             {
                 result = false;
+            }
+            finally
+            {
+                if (Jro != null) { System.Runtime.InteropServices.Marshal.ReleaseComObject(Jro); Jro = null; }
             }
             return result;
         }
