@@ -80,12 +80,10 @@ namespace YQreadmdb
                 // Late-bound COM through the JRO ProgID; any failure, including the ProgID not
                 // being registered, is caught below and returns false.
                 Jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
-                Object[] tmpTwoObject;
                 Object[] Ts = new object[2];
                 Ts[0] = conStr1;
                 Ts[1] = conStr2;
-                tmpTwoObject = Ts;
-                Jro.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, Jro, tmpTwoObject);
+                Jro.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, Jro, Ts);
             }
             catch
             {
