@@ -80,10 +80,10 @@ namespace YQreadmdb
                 // Late-bound COM through the JRO ProgID; any failure, including the ProgID not
                 // being registered, is caught below and returns false.
                 Jro = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
-                Object[] Ts = new object[2];
-                Ts[0] = conStr1;
-                Ts[1] = conStr2;
-                Jro.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, Jro, Ts);
+                Object[] args = new object[2];
+                args[0] = conStr1;
+                args[1] = conStr2;
+                Jro.GetType().InvokeMember("CompactDatabase", System.Reflection.BindingFlags.InvokeMethod, null, Jro, args);
             }
             catch
             {
