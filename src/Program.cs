@@ -16,11 +16,11 @@ namespace YQreadmdb
             // stays "".
             if (args.Length > 0)//打开文件
             {
-                string ss = args[0];
-                System.IO.FileInfo fileinfo = new System.IO.FileInfo(ss);
+                string fullpath = args[0];
+                System.IO.FileInfo fileinfo = new System.IO.FileInfo(fullpath);
                 if (fileinfo.Exists)
                 {
-                    Pub.strFileFullName = ss;
+                    Pub.strFileFullName = fullpath;
                 }
             }
             Application.EnableVisualStyles();
